@@ -219,10 +219,10 @@ namespace buyermntbuyer_.Tests
 		[Theory, MemberData(nameof(Classes))]
 		public void EveryHashtableFormAnswersAsItsDictionaryForm(string sClassName)
 		{
-			Type type = Type.GetType("buyermntbuyer_." + sClassName + ", buyermntbuyer");
+			object callout = Program.Load(sClassName);
+			Type type = callout.GetType();
 			MethodInfo[] hashtableForms = type.GetMethods().Where(method => method.GetParameters().Any(parameter => parameter.ParameterType == typeof(Hashtable).MakeByRefType())).ToArray();
 			Assert.Equal(57, hashtableForms.Length);
-			object callout = Activator.CreateInstance(type);
 			Exception ex = new InvalidOperationException("service failed");
 			foreach (MethodInfo hashtableForm in hashtableForms)
 			{
