@@ -63,7 +63,7 @@ namespace buyermntbuyer_.Example
 			for (int i = 3; i < args.Length; i++)
 			{
 				string[] item = args[i].Split(new char[] { '=' }, 2);
-				program.dataItems.Add(item[0], item.Length > 1 ? item[1] : "");
+				program.dataItems[item[0]] = item.Length > 1 ? item[1] : "";
 			}
 			int exitCode = 0;
 			try

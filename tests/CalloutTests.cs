@@ -233,6 +233,12 @@ namespace buyermntbuyer_.Tests
 			}
 		}
 
+		[Fact]
+		public void ExampleRunsWithARepeatedDataItem()
+		{
+			Assert.Equal(0, Program.Main(new[] { "buyermntbuyerent", "btnSave", "Click", "buyer_code=B01", "buyer_code=B02" }));
+		}
+
 		static void FillMessageObject(string sClassName, string sMethod, string sErrNumber, string sErrMessage)
 		{
 			object callout = Program.Load(sClassName);
