@@ -2237,10 +2237,6 @@ namespace buyermntbuyer_
         /// <param name="sErrMessage">exception message of the exception</param>
         public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
         {
-            // Both references start as null so that the catch below can be reached at any step
-            // without touching an unassigned local.
-            ISessionManager sessionManager = null;
-            IMessage messageObj = null;
             // Every failure is swallowed here, so logging can never throw from inside another
             // hook's catch block. If there is no current HttpContext, no session, no
             // "SessionManager" entry, or no message object, the message is dropped without any
@@ -2249,10 +2245,10 @@ namespace buyermntbuyer_
             {
 
                 //To Get the SessionManager instance
-                sessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
                 //To Get the Message Object for a Session Manager
-                messageObj = sessionManager.GetMessageObject();
+                IMessage messageObj = sessionManager.GetMessageObject();
 
                 //To Add the Error Message with its ID to the Message Object  
                 messageObj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
@@ -2285,7 +2281,7 @@ namespace buyermntbuyer_
 
         #endregion
         #region  Async-End Methods-LogicExec for EndPerformTask 
-        public bool EndPerformTask_Start(System.IAsyncResult ar)
+        public bool EndPerformTask_Start(IAsyncResult ar)
         {
             return true;
         }
@@ -2300,7 +2296,7 @@ namespace buyermntbuyer_
             return true;
         }
 
-        public bool EndPerformTask_After_ExecuteService(System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
@@ -2311,7 +2307,7 @@ namespace buyermntbuyer_
             return true;
         }
 
-        public bool EndPerformTask_After_Context(System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
@@ -2347,7 +2343,7 @@ namespace buyermntbuyer_
         /// <summary>
         /// Error handler for EndExecuteService
         /// </summary>
-        public bool EndExecuteService_ErrHdlr(ref System.IAsyncResult ar, ref Exception ex)
+        public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
         {
             return true;
         }
