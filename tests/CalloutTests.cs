@@ -13,7 +13,7 @@ using Xunit;
 
 namespace buyermntbuyer_.Tests
 {
-	/// <summary>Each job of the three callout classes, loaded by name in a request opened as the example opens it.</summary>
+	/// <summary>The hooks of the three callout classes, loaded by name in a request opened as the example opens it.</summary>
 	public class CalloutTests
 	{
 		public static readonly TheoryData<string> Classes = new TheoryData<string> { "buyermntbuyerent", "buyermntbuyeradl1", "buyermntbuyeradl3" };
